@@ -13,7 +13,7 @@ public class Admobmannager: MonoBehaviour {
         Instance = this;
         DontDestroyOnLoad(gameObject);
         admob.Admob.Instance().initAdmob(bannerID, vidoID);
-        // Only one interstitial is loaded here; ShowVido shows it only when ready.
+        // ShowVido shows each interstitial when ready, then loads the next.
         admob.Admob.Instance().loadInterstitial();
     }
 
@@ -27,6 +27,7 @@ public class Admobmannager: MonoBehaviour {
         if (admob.Admob.Instance().isInterstitialReady()) {
 
             admob.Admob.Instance().showInterstitial();
+            admob.Admob.Instance().loadInterstitial();
         }
     }
 }

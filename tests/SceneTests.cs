@@ -12,7 +12,7 @@ public class SceneTests {
 		StringWriter output = new StringWriter();
 		Console.SetOut(output);
 		Program.Main(new[] {source, "../../../../src/categories.xml", online});
-		string banner = "Banner Banner at BOTTOM_CENTER, margin 5: defaultBanner\n";
-		Assert.Equal("AdMob init: banner banner-id, video video-id\n" + banner + "Interstitial shown\n" + banner + banner + categories + "\n", output.ToString());
+		string frame = "Banner Banner at BOTTOM_CENTER, margin 5: defaultBanner\nInterstitial shown\nInterstitial shown\n";
+		Assert.Equal("AdMob init: banner banner-id, video video-id\n" + frame + frame + frame + categories + "\n", output.ToString());
 	}
 }
